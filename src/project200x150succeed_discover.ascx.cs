@@ -24,14 +24,12 @@ public partial class Project_UserControls_Project200X150SUCCEED_DISCOVER : Syste
         }
         set
         {
-            ProjectShowModel project = value;
-
             // Codes are joined without separators, e.g. "A1", 3, 7 gives
             // "../Project/ProjectPics/A137200x150.jpg". This changes the caller's object, and a
             // null value throws here.
             value.ImagePath = "../Project/ProjectPics/" + value.CreationCode + value.CategoryID + value.UserID + "200x150.jpg";
 
-            ViewState["Project"] = project;
+            ViewState["Project"] = value;
         }
     }
 
